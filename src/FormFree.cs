@@ -412,7 +412,7 @@ namespace KontrolaDic
 
 
                 // Set the ContentType property of the WebRequest.
-                myWebRequest.ContentLength = Encoding.Default.GetByteCount(postData);
+                myWebRequest.ContentLength = Encoding.GetEncoding("windows-1250").GetByteCount(postData);
 
                 myWebRequest.ContentType = "application/x-www-form-urlencoded";
 
@@ -445,6 +445,7 @@ namespace KontrolaDic
                 StreamWriter writer = new StreamWriter(dataStream, Encoding.GetEncoding("windows-1250"));
                 writer.Write(postData);
                 writer.Close();
+                myWebRequest.GetResponse().Close();
                 ok = true;
             }
             catch (Exception t)
@@ -527,7 +528,7 @@ namespace KontrolaDic
 
 
                 // Set the ContentType property of the WebRequest.
-                myWebRequest.ContentLength = Encoding.Default.GetByteCount(postData);
+                myWebRequest.ContentLength = Encoding.GetEncoding("windows-1250").GetByteCount(postData);
 
                 myWebRequest.ContentType = "application/x-www-form-urlencoded";
 
@@ -542,6 +543,7 @@ namespace KontrolaDic
                 StreamWriter writer = new StreamWriter(dataStream, Encoding.GetEncoding("windows-1250"));
                 writer.Write(postData);
                 writer.Close();
+                myWebRequest.GetResponse().Close();
                 ok = true;
             }
             catch (Exception t)
