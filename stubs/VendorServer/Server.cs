@@ -41,23 +41,13 @@ namespace VendorServer
             listener.Start();
             new Thread(() =>
             {
-                try
+                while (true)
                 {
-                    while (true)
-                    {
-                        TcpClient client = listener.AcceptTcpClient();
-                        ThreadPool.QueueUserWorkItem(_ => Serve(client));
-                    }
+                    TcpClient client = listener.AcceptTcpClient();
+                    ThreadPool.QueueUserWorkItem(_ => Serve(client));
                 }
-                catch (SocketException) { }
-                catch (ObjectDisposedException) { }
             }) { IsBackground = true }.Start();
             return ((IPEndPoint)listener.LocalEndpoint).Port;
-        }
-
-        public void Stop()
-        {
-            listener.Stop();
         }
 
         void Serve(TcpClient client)
