@@ -49,34 +49,40 @@ namespace KontrolaDic.Tridy
             string mimeType, encoding, fileNameExtension;
 
 
-            //PDF vytvoření
-            byte[] bytes = REv.LocalReport.Render(
-                "PDF", deviceInfo, out mimeType, out encoding, out fileNameExtension,
-                out streams, out warnings);
-            string nazevSouboru = "";
-            // Month and day are not zero-padded, so single-digit months and days give single
-            // digits in the file name (for example "-3-5").
-            string datum = DateTime.Today.Year.ToString() + "-" + DateTime.Today.Month.ToString () + "-" + DateTime.Today.Day.ToString ();
-            // The default target is the configured confirmation folder; the file name is the
-            // checked VAT number plus the date.
-            nazevSouboru = KontrolaDic.Properties.Settings.Default.SlozkaPotvrzeni + "\\" + cisloPotvrzeni + "-" + datum + ".pdf";
-            string clipText  = Clipboard.GetText().Trim(); //cesta k uložení souboru ve schránce
-            // Clipboard text of the form "slozka=<path>" overrides the configured folder; it must
-            // be longer than 9 characters, so at least three characters follow the prefix.
-            if (clipText.IndexOf("slozka=") == 0 && clipText.Length > 9)
+            try
             {
-                // Everything after the 7-character "slozka=" prefix is taken as the folder, with
-                // no trailing backslash expected.
-                string cesta = clipText.Substring(7, clipText.Length - 7);
-                nazevSouboru = cesta + "\\" + cisloPotvrzeni + "-" + datum + ".pdf";
+                //PDF vytvoření
+                byte[] bytes = REv.LocalReport.Render(
+                    "PDF", deviceInfo, out mimeType, out encoding, out fileNameExtension,
+                    out streams, out warnings);
+                string nazevSouboru = "";
+                // Month and day are not zero-padded, so single-digit months and days give single
+                // digits in the file name (for example "-3-5").
+                string datum = DateTime.Today.Year.ToString() + "-" + DateTime.Today.Month.ToString () + "-" + DateTime.Today.Day.ToString ();
+                // The default target is the configured confirmation folder; the file name is the
+                // checked VAT number plus the date.
+                nazevSouboru = KontrolaDic.Properties.Settings.Default.SlozkaPotvrzeni + "\\" + cisloPotvrzeni + "-" + datum + ".pdf";
+                string clipText  = Clipboard.GetText().Trim(); //cesta k uložení souboru ve schránce
+                // Clipboard text of the form "slozka=<path>" overrides the configured folder; it must
+                // be longer than 9 characters, so at least three characters follow the prefix.
+                if (clipText.IndexOf("slozka=") == 0 && clipText.Length > 9)
+                {
+                    // Everything after the 7-character "slozka=" prefix is taken as the folder, with
+                    // no trailing backslash expected.
+                    string cesta = clipText.Substring(7, clipText.Length - 7);
+                    nazevSouboru = cesta + "\\" + cisloPotvrzeni + "-" + datum + ".pdf";
+                }
+                // FileMode.Create replaces an existing file, so a second check of the same VAT number
+                // on the same day overwrites the earlier confirmation.
+                using (FileStream fs = new FileStream(nazevSouboru, FileMode.Create))
+                {
+                    fs.Write(bytes, 0, bytes.Length);
+                }
             }
-            // FileMode.Create replaces an existing file, so a second check of the same VAT number
-            // on the same day overwrites the earlier confirmation.
-            using (FileStream fs = new FileStream(nazevSouboru, FileMode.Create))
+            finally
             {
-                fs.Write(bytes, 0, bytes.Length);
+                REv.Dispose();
             }
-            REv.Dispose();
 
             // ok is never set to false, so the result is always true; failures while rendering or
             // writing surface as exceptions instead.
