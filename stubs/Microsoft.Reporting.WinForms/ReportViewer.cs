@@ -60,7 +60,7 @@ namespace Microsoft.Reporting.WinForms
             }
         }
 
-        static IEnumerable<XElement> Elements(XDocument d, string name)
+        static IEnumerable<XElement> Elements(XContainer d, string name)
         {
             return d.Descendants().Where(e => e.Name.LocalName == name);
         }
@@ -81,7 +81,7 @@ namespace Microsoft.Reporting.WinForms
         {
             if (format != "PDF") throw new NotSupportedException("The stand-in renders PDF only.");
             var lines = Elements(Definition(), "Paragraph").Select(p => string.Concat(
-                p.Descendants().Where(e => e.Name.LocalName == "Value").Select(v => Evaluate(v.Value))));
+                Elements(p, "Value").Select(v => Evaluate(v.Value))));
 
             var document = new PdfDocument();
             var page = document.AddPage();
