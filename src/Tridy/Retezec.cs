@@ -257,9 +257,9 @@ namespace KontrolaDic.Tridy
             else {
                 if (vstup.IndexOf(co + "=") > -1) {
                     // Start of the value just after "co="; only the first occurrence is used.
-                    int ppp2 = vstup.IndexOf(co + "=") + co.Length + 1;
-                    int ppp = vstup.Length - ppp2;
-                    vystup = vstup.Substring(ppp2, ppp);
+                    int zacatek = vstup.IndexOf(co + "=") + co.Length + 1;
+                    int delka = vstup.Length - zacatek;
+                    vystup = vstup.Substring(zacatek, delka);
                     // The value ends at the next '&'; if there is none, it runs to the end of the
                     // input.
                     if (vystup.IndexOf("&") > -1) vystup = vystup.Substring(0, vystup.IndexOf("&"));
