@@ -308,8 +308,6 @@ namespace KontrolaDic.Tridy
             string Temp = "";
             int IntVal = 0;
             char chrVal = ' ';
-            int check = 77;
-            chrVal = (char)check;
             //Scan the string, pull out the numbers
             for(int intLoop = 0; intLoop < DataToEncode.Length; intLoop++)
             {
